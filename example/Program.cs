@@ -112,7 +112,8 @@ namespace Example
                 + (after.Length == 0 ? "" : "; after: " + string.Join(", ", after.Select(Format))));
         }
 
-        static string Format(object value)
+        /// <summary>Writes a value as the lines of this example show it; a dictionary's entries in key order.</summary>
+        public static string Format(object value)
         {
             if (value == null) return "null";
             if (value is string) return "\"" + value + "\"";

@@ -143,10 +143,8 @@ namespace Tests
 
         static string Contents(object argument)
         {
-            var map = argument as IDictionary;
-            if (map != null) return string.Join(";", map.Keys.Cast<object>().Select(k => k + "=" + map[k]));
             var node = argument as XmlNode;
-            return node != null ? node.OuterXml : null;
+            return node != null ? node.OuterXml : Example.Program.Format(argument);
         }
 
         [Theory]
