@@ -1433,7 +1433,7 @@ namespace ProcessHelpers
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpsyshlpmpswpwuhlp : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpsyshlpmpswpwuhlp : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1446,7 +1446,7 @@ namespace ProcessHelpers
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpsyshlpmpswpwuhlp : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpsyshlpmpswpwuhlp : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1535,7 +1535,7 @@ namespace ProcessHelpers
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpsyshlpmpswpwuhlp : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpsyshlpmpswpwuhlp : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1548,7 +1548,7 @@ namespace ProcessHelpers
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpsyshlpmpswpwuhlp : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpsyshlpmpswpwuhlp : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

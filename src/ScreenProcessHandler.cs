@@ -1509,10 +1509,6 @@ namespace ProcessHelpers
 			}
 		}
 
-		/// <summary>
-		/// This hook reports under the PreProcess1 text and code ILBO0011, not PreProcess2's
-		/// ILBO0012, so messages from it read as coming from PreProcess1.
-		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1521,7 +1517,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("mpsyshlpmpwuhlp : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1534,7 +1530,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("mpsyshlpmpwuhlp : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1617,10 +1613,6 @@ namespace ProcessHelpers
 			}
 		}
 
-		/// <summary>
-		/// This hook reports under the PreProcess1 text and code ILBO0011, not PreProcess3's
-		/// ILBO0013.
-		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1629,7 +1621,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("mpsyshlpmpwuhlp : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1642,7 +1634,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("mpsyshlpmpwuhlp : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
