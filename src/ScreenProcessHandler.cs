@@ -117,17 +117,9 @@ namespace ProcessHelpers
 
 			catch (Exception ex)
 			{
-				// Same seven-part message layout as the stage hooks below. This overload rethrows
+				// Same message layout as the PerformTask stage hooks below. This overload rethrows
 				// instead of returning false.
-				string[] s = new string[7];
-				s[0] = "ep_ui_prf : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", ex.Message);
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1015,18 +1007,9 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				// The message is built piece by piece as: prefix, control id, event name, event
-				// details, closing quote and parenthesis. A null argument simply becomes empty
-				// text in string.Concat.
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", ex.Message);
+				// The message is built as: prefix, control id, event name, event details, closing
+				// quote and parenthesis. A null argument simply becomes empty text.
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1040,15 +1023,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1062,15 +1037,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1085,15 +1052,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1109,15 +1068,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			
 			}
@@ -1134,15 +1085,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			
 			}
@@ -1158,15 +1101,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			
 			}
@@ -1182,15 +1117,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			
 			}
@@ -1206,15 +1133,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			
 			}
@@ -1231,15 +1150,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception ex)
 			{
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", ex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			
 			}
@@ -1259,15 +1170,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception eex)
 			{
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", eex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eex.Message);
 				return false;
 			
 			}
@@ -1284,15 +1187,7 @@ namespace ProcessHelpers
 			}
 			catch (Exception eex)
 			{
-				string[] s = new string[7];
-				s[0] = "mpsyshlpmpwuhlp : PerformTask(sControlID = \"";
-				s[1] = sControlID;
-				s[2] = "\",  sEventName = \"";
-				s[3] = sEventName;
-				s[4] = "\", sEventDetails = \"";
-				s[5] = sEventDetails;
-				s[6] = "\")";
-				FillMessageObject(string.Concat(s), "ILBO0009", eex.Message);
+				FillMessageObject("mpsyshlpmpwuhlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eex.Message);
 				return false;
 			
 			}
